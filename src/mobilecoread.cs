@@ -53,7 +53,7 @@ public class mobilecoread : MonoBehaviour {
 			print("OnConfirmation, CallbackEvent.INTERSTITIAL_NO_CONNECTION");
 			break;
 		case "INTERSTITIAL_QUIT" :
-			print("OnConfirmation, CallbackEvent.INTERSTITIAL_INTERSTITIAL_QUIT");
+			print("OnConfirmation, CallbackEvent.INTERSTITIAL_QUIT");
 			break;	
 			
 			
